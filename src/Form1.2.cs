@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
 using MetroFramework.Controls;
-using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.WinForms;
 using static System.Net.Mime.MediaTypeNames;
 using static System.Net.WebRequestMethods;

@@ -7,10 +7,8 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Security.Cryptography.X509Certificates;
 using System.Runtime.CompilerServices;
-using Microsoft.Office.Interop.Excel;
 using Application = System.Windows.Forms.Application;
 using DataTable = System.Data.DataTable;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Security.Cryptography;
 using MetroFramework.Controls;
 

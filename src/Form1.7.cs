@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Web;
 using Guna.UI2.WinForms;
-using Guna.UI2.WinForms.Enums;
 using System.Net.Http;
 using System.Data.SqlClient;
 using System.Drawing.Drawing2D;

@@ -1,0 +1,9 @@
+namespace JalmeVik
+{
+    partial class Form1
+    {
+        private void InitializeComponentPart6()
+        {
+        }
+    }
+}
