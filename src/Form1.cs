@@ -417,7 +417,7 @@ namespace JalmeVik
         {            
             foreach (MetroFramework.Controls.MetroTabPage tp in metroTabControl1.TabPages)
             {             
-                if(tp.Text == "Портфоліо Зорі")
+                if(tp.Text == "Портфоліо Липова")
                 {
                     this.metroTabControl1.SelectedTab = metroTabPage2;
                 }

@@ -11,6 +11,8 @@ namespace JalmeVik.Tests
     {
         [Theory]
         [InlineData(1, "guna2TileButton54", "SHEET_ID_54/edit?usp=share_link")]
+        [InlineData(1, "tabPage2 guna2Button4 guna2TileButton342", "SPREADSHEET_ID_1/edit?usp=sharing")]
+        [InlineData(1, "tabPage2 guna2Button4 guna2TileButton325", "SHEET_ID_325/edit?usp=sharing")]
         public void ATileOpensTheViewerOnItsSheetAndLeavingTheViewerClosesIt(int account, string path, string sheet)
         {
             using (var cabinet = new Cabinet())
@@ -23,6 +25,24 @@ namespace JalmeVik.Tests
                 Assert.Equal(new Uri("https://docs.google.com/spreadsheets/d/" + sheet), cabinet.Get<WebView2>("webView278").Source);
                 tabs.SelectedIndex = 0;
                 Assert.DoesNotContain(viewer, tabs.TabPages.Cast<TabPage>());
+            }
+        }
+
+        [Theory]
+        [InlineData(1, "tabPage2", "guna2Button4", "metroTabPage2")]
+        [InlineData(1, "tabPage2", "guna2Button5", "metroTabPage3")]
+        public void APortfolioButtonOpensItsPageAndBringsItBackOnceOpen(int account, string portfolios, string button, string page)
+        {
+            using (var cabinet = new Cabinet())
+            {
+                cabinet.LogIn(account);
+                var tabs = cabinet.Get<MetroTabControl>("metroTabControl1");
+                cabinet.Open(portfolios + " " + button);
+                Assert.Same(cabinet.Get<TabPage>(page), tabs.SelectedTab);
+                Assert.NotEmpty(tabs.SelectedTab.Controls.OfType<Button>());
+                cabinet.Open("metroTabPage1 guna2Button4 metroTabPage1 guna2Button5 metroTabPage1 " + button);
+                Assert.Equal(3, tabs.TabPages.Count);
+                Assert.Same(cabinet.Get<TabPage>(page), tabs.SelectedTab);
             }
         }
 
