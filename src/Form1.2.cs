@@ -407,13 +407,9 @@ namespace JalmeVik
             webView210.Source = new Uri("https://docs.google.com/document/d/DOCUMENT_ID/edit?usp=sharing&ouid=OWNER_ID&rtpof=true&sd=true");
         }
 
-        /// <summary>
-        /// This handler also writes to webView213, the same browser the mail page's Enter handler
-        /// uses.
-        /// </summary>
         private void metroTabPage13_Enter(object sender, EventArgs e)
         {
-            webView213.Source = new Uri("https://calendar.google.com/calendar/");
+            webView216.Source = new Uri("https://calendar.google.com/calendar/");
         }
 
         private void metroTabPage14_Enter(object sender, EventArgs e)

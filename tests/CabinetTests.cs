@@ -13,6 +13,8 @@ namespace JalmeVik.Tests
         [InlineData(1, "guna2TileButton54", "SHEET_ID_54/edit?usp=share_link")]
         [InlineData(1, "tabPage2 guna2Button4 guna2TileButton342", "SPREADSHEET_ID_1/edit?usp=sharing")]
         [InlineData(1, "tabPage2 guna2Button4 guna2TileButton325", "SHEET_ID_325/edit?usp=sharing")]
+        [InlineData(2, "guna2TileButton96", "SHEET_ID_96/edit?usp=share_link")]
+        [InlineData(2, "guna2TileButton99", "SHEET_ID_11/edit?usp=share_link")]
         public void ATileOpensTheViewerOnItsSheetAndLeavingTheViewerClosesIt(int account, string path, string sheet)
         {
             using (var cabinet = new Cabinet())
@@ -29,9 +31,10 @@ namespace JalmeVik.Tests
         }
 
         [Theory]
-        [InlineData(1, "tabPage2", "guna2Button4", "metroTabPage2")]
-        [InlineData(1, "tabPage2", "guna2Button5", "metroTabPage3")]
-        public void APortfolioButtonOpensItsPageAndBringsItBackOnceOpen(int account, string portfolios, string button, string page)
+        [InlineData(1, "tabPage2", "guna2Button4", "metroTabPage2", "guna2Button5")]
+        [InlineData(1, "tabPage2", "guna2Button5", "metroTabPage3", "guna2Button4")]
+        [InlineData(2, "tabPage9", "guna2Button11", "metroTabPage2", null)]
+        public void APortfolioButtonOpensItsPageAndBringsItBackOnceOpen(int account, string portfolios, string button, string page, string other)
         {
             using (var cabinet = new Cabinet())
             {
@@ -40,14 +43,21 @@ namespace JalmeVik.Tests
                 cabinet.Open(portfolios + " " + button);
                 Assert.Same(cabinet.Get<TabPage>(page), tabs.SelectedTab);
                 Assert.NotEmpty(tabs.SelectedTab.Controls.OfType<Button>());
-                cabinet.Open("metroTabPage1 guna2Button4 metroTabPage1 guna2Button5 metroTabPage1 " + button);
-                Assert.Equal(3, tabs.TabPages.Count);
+                foreach (string next in new[] { other, button }.Where(name => name != null))
+                {
+                    tabs.SelectedIndex = 0;
+                    cabinet.Click(next);
+                }
                 Assert.Same(cabinet.Get<TabPage>(page), tabs.SelectedTab);
+                Assert.Equal(other == null ? 2 : 3, tabs.TabPages.Count);
             }
         }
 
         [Theory]
         [InlineData(1, "tabPage5 guna2Button7", "metroTabPage11", "webView214", "https://e-journal.iea.gov.ua/")]
+        [InlineData(1, "tabPage5 guna2Button8", "metroTabPage7", "webView210", "https://docs.google.com/document/d/DOCUMENT_ID/edit?usp=sharing&ouid=OWNER_ID&rtpof=true&sd=true")]
+        [InlineData(2, "tabPage14 guna2Button19", "metroTabPage13", "webView216", "https://calendar.google.com/calendar/")]
+        [InlineData(2, "tabPage14 guna2Button18", "metroTabPage14", "webView217", "https://keep.google.com/")]
         public void AToolButtonOpensItsPageAtItsAddressAndLeavingThePageClosesIt(int account, string path, string page, string view, string address)
         {
             using (var cabinet = new Cabinet())
@@ -64,6 +74,9 @@ namespace JalmeVik.Tests
 
         [Theory]
         [InlineData(1, "tabPage3", "webView279", "https://docs.google.com/spreadsheets/d/SHEET_ID_TAB3/edit?usp=share_link")]
+        [InlineData(1, "tabPage4", "webView21", "https://web.telegram.org/k/")]
+        [InlineData(2, "tabPage10", "webView24", "https://docs.google.com/spreadsheets/d/SHEET_ID_14/edit?usp=share_link")]
+        [InlineData(2, "tabPage12", "webView26", "https://discord.com/channels/@me")]
         public void EnteringACabinetWebTabPointsItsViewAtItsAddress(int account, string tab, string view, string address)
         {
             using (var cabinet = new Cabinet())
