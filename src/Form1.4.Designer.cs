@@ -408,7 +408,7 @@ namespace JalmeVik
             guna2Button21.Name = "guna2Button21";
             guna2Button21.Size = new Size(300, 79);
             guna2Button21.TabIndex = 4;
-            guna2Button21.Text = "Загальний Розклад Школи";
+            guna2Button21.Text = "Загальний Розклад Липова";
             guna2Button21.Click += guna2Button21_Click;
             // 
             // guna2Button22

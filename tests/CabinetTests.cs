@@ -15,6 +15,8 @@ namespace JalmeVik.Tests
         [InlineData(1, "tabPage2 guna2Button4 guna2TileButton325", "SHEET_ID_325/edit?usp=sharing")]
         [InlineData(2, "guna2TileButton96", "SHEET_ID_96/edit?usp=share_link")]
         [InlineData(2, "guna2TileButton99", "SHEET_ID_11/edit?usp=share_link")]
+        [InlineData(3, "guna2TileButton100", "SHEET_ID_17/edit?usp=sharing")]
+        [InlineData(3, "guna2TileButton116", "SHEET_ID_18/edit?usp=share_link")]
         public void ATileOpensTheViewerOnItsSheetAndLeavingTheViewerClosesIt(int account, string path, string sheet)
         {
             using (var cabinet = new Cabinet())
@@ -34,6 +36,7 @@ namespace JalmeVik.Tests
         [InlineData(1, "tabPage2", "guna2Button4", "metroTabPage2", "guna2Button5")]
         [InlineData(1, "tabPage2", "guna2Button5", "metroTabPage3", "guna2Button4")]
         [InlineData(2, "tabPage9", "guna2Button11", "metroTabPage2", null)]
+        [InlineData(3, "tabPage16", "guna2Button10", "metroTabPage2", null)]
         public void APortfolioButtonOpensItsPageAndBringsItBackOnceOpen(int account, string portfolios, string button, string page, string other)
         {
             using (var cabinet = new Cabinet())
@@ -58,6 +61,8 @@ namespace JalmeVik.Tests
         [InlineData(1, "tabPage5 guna2Button8", "metroTabPage7", "webView210", "https://docs.google.com/document/d/DOCUMENT_ID/edit?usp=sharing&ouid=OWNER_ID&rtpof=true&sd=true")]
         [InlineData(2, "tabPage14 guna2Button19", "metroTabPage13", "webView216", "https://calendar.google.com/calendar/")]
         [InlineData(2, "tabPage14 guna2Button18", "metroTabPage14", "webView217", "https://keep.google.com/")]
+        [InlineData(3, "tabPage21 guna2Button25", "metroTabPage10", "webView213", "https://mail.google.com/mail/u/0/?tab=rm&ogbl#inbox")]
+        [InlineData(3, "tabPage21 guna2Button12", "metroTabPage15", "webView218", "https://school.example/v2/desktop/desktop/login/")]
         public void AToolButtonOpensItsPageAtItsAddressAndLeavingThePageClosesIt(int account, string path, string page, string view, string address)
         {
             using (var cabinet = new Cabinet())
@@ -77,6 +82,9 @@ namespace JalmeVik.Tests
         [InlineData(1, "tabPage4", "webView21", "https://web.telegram.org/k/")]
         [InlineData(2, "tabPage10", "webView24", "https://docs.google.com/spreadsheets/d/SHEET_ID_14/edit?usp=share_link")]
         [InlineData(2, "tabPage12", "webView26", "https://discord.com/channels/@me")]
+        [InlineData(3, "tabPage22", "webView215", "https://docs.google.com/spreadsheets/d/SHEET_ID_15/edit?usp=sharing")]
+        [InlineData(3, "tabPage17", "webView28", "https://docs.google.com/spreadsheets/d/SHEET_ID_16/edit?usp=sharing")]
+        [InlineData(3, "tabPage20", "webView212", "https://www.google.com.ua/")]
         public void EnteringACabinetWebTabPointsItsViewAtItsAddress(int account, string tab, string view, string address)
         {
             using (var cabinet = new Cabinet())

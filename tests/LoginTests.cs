@@ -35,6 +35,8 @@ namespace JalmeVik.Tests
                 cabinet.LogIn(user, password);
                 var tabs = cabinet.Get<MetroTabControl>("metroTabControl1");
                 Assert.Equal(new[] { cabinet.Get<TabPage>(page) }, tabs.TabPages.Cast<TabPage>());
+                Assert.StartsWith("Кабінет ", tabs.SelectedTab.Text);
+                Assert.InRange(((TabControl)tabs.SelectedTab.Controls[0]).TabCount, 7, 8);
                 Assert.True(tabs.Visible);
                 Assert.False(cabinet.Get<Control>("guna2ShadowPanel1").Visible);
                 Assert.True(cabinet.Get<Control>("guna2Button6").Visible);
