@@ -87,7 +87,7 @@ namespace JalmeVik
             metroTabPage4.Name = "metroTabPage4";
             metroTabPage4.Size = new Size(1242, 592);
             metroTabPage4.TabIndex = 3;
-            metroTabPage4.Text = "Портфоліо Вербицька";
+            metroTabPage4.Text = "Портфоліо Дубова";
             metroTabPage4.UseCustomBackColor = true;
             metroTabPage4.VerticalScrollbarBarColor = true;
             metroTabPage4.VerticalScrollbarHighlightOnWheel = false;

@@ -17,6 +17,8 @@ namespace JalmeVik.Tests
         [InlineData(2, "guna2TileButton99", "SHEET_ID_11/edit?usp=share_link")]
         [InlineData(3, "guna2TileButton100", "SHEET_ID_17/edit?usp=sharing")]
         [InlineData(3, "guna2TileButton116", "SHEET_ID_18/edit?usp=share_link")]
+        [InlineData(4, "guna2TileButton118", "SHEET_ID_33/edit?usp=sharing")]
+        [InlineData(4, "guna2TileButton153", "SPREADSHEET_ID_12/edit?usp=sharing")]
         public void ATileOpensTheViewerOnItsSheetAndLeavingTheViewerClosesIt(int account, string path, string sheet)
         {
             using (var cabinet = new Cabinet())
@@ -37,6 +39,8 @@ namespace JalmeVik.Tests
         [InlineData(1, "tabPage2", "guna2Button5", "metroTabPage3", "guna2Button4")]
         [InlineData(2, "tabPage9", "guna2Button11", "metroTabPage2", null)]
         [InlineData(3, "tabPage16", "guna2Button10", "metroTabPage2", null)]
+        [InlineData(4, "tabPage24", "guna2Button28", "metroTabPage4", "guna2Button29")]
+        [InlineData(4, "tabPage24", "guna2Button29", "metroTabPage2", "guna2Button28")]
         public void APortfolioButtonOpensItsPageAndBringsItBackOnceOpen(int account, string portfolios, string button, string page, string other)
         {
             using (var cabinet = new Cabinet())
@@ -63,6 +67,8 @@ namespace JalmeVik.Tests
         [InlineData(2, "tabPage14 guna2Button18", "metroTabPage14", "webView217", "https://keep.google.com/")]
         [InlineData(3, "tabPage21 guna2Button25", "metroTabPage10", "webView213", "https://mail.google.com/mail/u/0/?tab=rm&ogbl#inbox")]
         [InlineData(3, "tabPage21 guna2Button12", "metroTabPage15", "webView218", "https://school.example/v2/desktop/desktop/login/")]
+        [InlineData(4, "tabPage29 guna2Button32", "metroTabPage14", "webView217", "https://keep.google.com/")]
+        [InlineData(4, "tabPage29 guna2Button31", "metroTabPage15", "webView218", "https://school.example/v2/desktop/desktop/login/")]
         public void AToolButtonOpensItsPageAtItsAddressAndLeavingThePageClosesIt(int account, string path, string page, string view, string address)
         {
             using (var cabinet = new Cabinet())
@@ -85,6 +91,8 @@ namespace JalmeVik.Tests
         [InlineData(3, "tabPage22", "webView215", "https://docs.google.com/spreadsheets/d/SHEET_ID_15/edit?usp=sharing")]
         [InlineData(3, "tabPage17", "webView28", "https://docs.google.com/spreadsheets/d/SHEET_ID_16/edit?usp=sharing")]
         [InlineData(3, "tabPage20", "webView212", "https://www.google.com.ua/")]
+        [InlineData(4, "tabPage25", "webView219", "https://docs.google.com/spreadsheets/d/SHEET_ID_26/edit?usp=sharing")]
+        [InlineData(4, "tabPage26", "webView220", "https://web.telegram.org/k/")]
         public void EnteringACabinetWebTabPointsItsViewAtItsAddress(int account, string tab, string view, string address)
         {
             using (var cabinet = new Cabinet())
