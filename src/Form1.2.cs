@@ -23,7 +23,8 @@ namespace JalmeVik
         /// </summary>
         private void guna2TileButton336_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             // The Uri constructor throws UriFormatException for a malformed string. The address is
             // a literal, so any edit to it must keep a full absolute https address.
@@ -33,7 +34,8 @@ namespace JalmeVik
 
         private void guna2TileButton335_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_335/edit?usp=sharing");
             return;
@@ -41,7 +43,8 @@ namespace JalmeVik
 
         private void guna2TileButton334_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_334/edit?usp=sharing");
             return;
@@ -49,7 +52,8 @@ namespace JalmeVik
 
         private void guna2TileButton333_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_333/edit?usp=sharing");
             return;
@@ -57,7 +61,8 @@ namespace JalmeVik
 
         private void guna2TileButton332_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_332/edit?usp=sharing");
             return;
@@ -65,7 +70,8 @@ namespace JalmeVik
 
         private void guna2TileButton331_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_331/edit?usp=sharing");
             return;
@@ -73,7 +79,8 @@ namespace JalmeVik
 
         private void guna2TileButton330_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_330/edit?usp=sharing");
             return;
@@ -81,7 +88,8 @@ namespace JalmeVik
 
         private void guna2TileButton329_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_329/edit?usp=sharing");
             return;
@@ -89,7 +97,8 @@ namespace JalmeVik
 
         private void guna2TileButton328_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_328/edit?usp=sharing");
             return;
@@ -97,7 +106,8 @@ namespace JalmeVik
 
         private void guna2TileButton327_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_327/edit?usp=sharing");
             return;
@@ -105,7 +115,8 @@ namespace JalmeVik
 
         private void guna2TileButton326_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_326/edit?usp=sharing");
             return;
@@ -113,7 +124,8 @@ namespace JalmeVik
 
         private void guna2TileButton325_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_325/edit?usp=sharing");
             return;
@@ -125,7 +137,8 @@ namespace JalmeVik
         /// </summary>
         private void guna2TileButton54_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_54/edit?usp=share_link");
             return;
@@ -133,7 +146,8 @@ namespace JalmeVik
 
         private void guna2TileButton53_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_53/edit?usp=share_link");
             return;
@@ -141,7 +155,8 @@ namespace JalmeVik
 
         private void guna2TileButton52_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_52/edit?usp=sharing");
             return;
@@ -149,7 +164,8 @@ namespace JalmeVik
 
         private void guna2TileButton51_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_51/edit?usp=sharing");
             return;
@@ -157,7 +173,8 @@ namespace JalmeVik
 
         private void guna2TileButton50_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_50/edit?usp=sharing");
             return;
@@ -165,7 +182,8 @@ namespace JalmeVik
 
         private void guna2TileButton49_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_49/edit?usp=sharing");
             return;
@@ -173,7 +191,8 @@ namespace JalmeVik
 
         private void guna2TileButton60_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_60/edit?usp=share_link");
             return;
@@ -181,7 +200,8 @@ namespace JalmeVik
 
         private void guna2TileButton59_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_59/edit?usp=share_link");
             return;
@@ -189,7 +209,8 @@ namespace JalmeVik
 
         private void guna2TileButton58_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_58/edit?usp=sharing");
             return;
@@ -197,7 +218,8 @@ namespace JalmeVik
 
         private void guna2TileButton57_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_57/edit?usp=sharing");
             return;
@@ -205,7 +227,8 @@ namespace JalmeVik
 
         private void guna2TileButton56_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_56/edit?usp=sharing");
             return;
@@ -213,7 +236,8 @@ namespace JalmeVik
 
         private void guna2TileButton55_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_55/edit?usp=sharing");
             return;
@@ -221,7 +245,8 @@ namespace JalmeVik
 
         private void guna2TileButton70_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_70/edit?usp=sharing");
             return;
@@ -229,7 +254,8 @@ namespace JalmeVik
 
         private void guna2TileButton71_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_71/edit?usp=sharing");
             return;
@@ -237,7 +263,8 @@ namespace JalmeVik
 
         private void guna2TileButton72_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_72/edit?usp=sharing");
             return;
@@ -245,7 +272,8 @@ namespace JalmeVik
 
         private void guna2TileButton69_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_69/edit?usp=share_link");
             return;
@@ -253,7 +281,8 @@ namespace JalmeVik
 
         private void guna2TileButton68_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_68/edit?usp=share_link");
             return;
@@ -261,7 +290,8 @@ namespace JalmeVik
 
         private void guna2TileButton67_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_67/edit?usp=sharing");
             return;
@@ -269,7 +299,8 @@ namespace JalmeVik
 
         private void guna2TileButton66_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_66/edit?usp=sharing");
             return;
@@ -277,7 +308,8 @@ namespace JalmeVik
 
         private void guna2TileButton65_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_65/edit?usp=sharing");
             return;
@@ -285,7 +317,8 @@ namespace JalmeVik
 
         private void guna2TileButton64_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_64/edit?usp=sharing");
             return;
@@ -293,7 +326,8 @@ namespace JalmeVik
 
         private void guna2TileButton63_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_63/edit?usp=sharing");
             return;
@@ -301,7 +335,8 @@ namespace JalmeVik
 
         private void guna2TileButton62_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_62/edit?usp=sharing");
             return;
@@ -309,7 +344,8 @@ namespace JalmeVik
 
         private void guna2TileButton61_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_61/edit?usp=sharing");
             return;
@@ -433,7 +469,8 @@ namespace JalmeVik
         /// </summary>
         private void guna2Button7_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage11);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage11))
+                metroTabControl1.TabPages.Add(metroTabPage11);
             metroTabControl1.SelectedTab = metroTabPage11;
         }
 
@@ -443,7 +480,8 @@ namespace JalmeVik
         /// </summary>
         private void guna2Button15_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage15);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage15))
+                metroTabControl1.TabPages.Add(metroTabPage15);
             metroTabControl1.SelectedTab = metroTabPage15;
         }
 
@@ -452,7 +490,8 @@ namespace JalmeVik
         /// </summary>
         private void guna2Button14_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage13);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage13))
+                metroTabControl1.TabPages.Add(metroTabPage13);
             metroTabControl1.SelectedTab = metroTabPage13;
         }
 
@@ -461,7 +500,8 @@ namespace JalmeVik
         /// </summary>
         private void guna2Button9_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage10);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage10))
+                metroTabControl1.TabPages.Add(metroTabPage10);
             metroTabControl1.SelectedTab = metroTabPage10;
         }
 
@@ -470,7 +510,8 @@ namespace JalmeVik
         /// </summary>
         private void guna2Button13_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage14);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage14))
+                metroTabControl1.TabPages.Add(metroTabPage14);
             metroTabControl1.SelectedTab = metroTabPage14;
         }
 
@@ -479,13 +520,13 @@ namespace JalmeVik
         /// </summary>
         private void guna2Button8_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage7);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage7))
+                metroTabControl1.TabPages.Add(metroTabPage7);
             metroTabControl1.SelectedTab = metroTabPage7;
         }
 
         /// <summary>
-        /// Removing the shared spreadsheet page on leave is what lets every tile button call Add
-        /// without first checking whether the page is already present.
+        /// The shared spreadsheet page is removed on leave, and the next tile button adds it back.
         /// </summary>
         private void metroTabPage5_Leave(object sender, EventArgs e)
         {
@@ -513,7 +554,8 @@ namespace JalmeVik
         /// </summary>
         private void guna2TileButton96_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_96/edit?usp=share_link");
             return;
@@ -521,7 +563,8 @@ namespace JalmeVik
 
         private void guna2TileButton95_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_95/edit?usp=share_link");
             return;
@@ -529,7 +572,8 @@ namespace JalmeVik
 
         private void guna2TileButton94_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_94/edit?usp=sharing");
             return;
@@ -537,7 +581,8 @@ namespace JalmeVik
 
         private void guna2TileButton93_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_93/edit?usp=share_link");
             return;
@@ -545,7 +590,8 @@ namespace JalmeVik
 
         private void guna2TileButton92_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_92/edit?usp=share_link");
             return;
@@ -553,7 +599,8 @@ namespace JalmeVik
 
         private void guna2TileButton91_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_91/edit?usp=share_link");
             return;
@@ -561,7 +608,8 @@ namespace JalmeVik
 
         private void guna2TileButton78_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_78/edit?usp=share_link");
             return;
@@ -569,7 +617,8 @@ namespace JalmeVik
 
         private void guna2TileButton77_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_77/edit?usp=share_link");
             return;
@@ -577,7 +626,8 @@ namespace JalmeVik
 
         private void guna2TileButton76_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_76/edit?usp=share_link");
             return;
@@ -585,7 +635,8 @@ namespace JalmeVik
 
         private void guna2TileButton75_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_75/edit?usp=share_link");
             return;
@@ -593,7 +644,8 @@ namespace JalmeVik
 
         private void guna2TileButton74_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_74/edit?usp=share_link");
             return;
@@ -601,7 +653,8 @@ namespace JalmeVik
 
         private void guna2TileButton73_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_73/edit?usp=share_link");
             return;
@@ -609,7 +662,8 @@ namespace JalmeVik
 
         private void guna2TileButton81_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_81/edit?usp=share_link");
             return;
@@ -617,7 +671,8 @@ namespace JalmeVik
 
         private void guna2TileButton80_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_80/edit?usp=share_link");
             return;

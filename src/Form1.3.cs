@@ -16,7 +16,8 @@ namespace JalmeVik
         {
             // The page is added before it is selected. SelectedTab only takes effect for a page
             // that is already in TabPages.
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             // Setting Source starts a navigation in the shared viewer. It replaces whatever sheet
             // an earlier tile had loaded.
@@ -25,84 +26,96 @@ namespace JalmeVik
 
         private void guna2TileButton90_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_02/edit?usp=share_link");
         }
 
         private void guna2TileButton89_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_03/edit?usp=share_link");
         }
 
         private void guna2TileButton88_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_04/edit?usp=share_link");
         }
 
         private void guna2TileButton87_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_05/edit?usp=share_link");
         }
 
         private void guna2TileButton86_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_06/edit?usp=share_link");
         }
 
         private void guna2TileButton85_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_07/edit?usp=share_link");
         }
 
         private void guna2TileButton84_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_08/edit?usp=share_link");
         }
 
         private void guna2TileButton83_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_09/edit?usp=share_link");
         }
 
         private void guna2TileButton82_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_10/edit?usp=share_link");
         }
 
         private void guna2TileButton99_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_11/edit?usp=share_link");
         }
 
         private void guna2TileButton98_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_12/edit?usp=share_link");
         }
 
         private void guna2TileButton97_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_13/edit?usp=share_link");
         }
@@ -170,43 +183,48 @@ namespace JalmeVik
         }
 
         /// <summary>
-        /// Each button in this group adds one fixed tab page and selects it, without checking
-        /// whether the page is already present. The same pattern repeats for every portfolio's
-        /// button set below.
+        /// Each button in this group adds one fixed tab page, unless it is already present, and
+        /// selects it. The same pattern repeats for every portfolio's button set below.
         /// </summary>
         private void guna2Button22_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage11);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage11))
+                metroTabControl1.TabPages.Add(metroTabPage11);
             metroTabControl1.SelectedTab = metroTabPage11;
         }
 
         private void guna2Button17_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage15);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage15))
+                metroTabControl1.TabPages.Add(metroTabPage15);
             metroTabControl1.SelectedTab = metroTabPage15;
         }
 
         private void guna2Button19_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage13);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage13))
+                metroTabControl1.TabPages.Add(metroTabPage13);
             metroTabControl1.SelectedTab = metroTabPage13;
         }
 
         private void guna2Button20_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage10);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage10))
+                metroTabControl1.TabPages.Add(metroTabPage10);
             metroTabControl1.SelectedTab = metroTabPage10;
         }
 
         private void guna2Button18_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage14);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage14))
+                metroTabControl1.TabPages.Add(metroTabPage14);
             metroTabControl1.SelectedTab = metroTabPage14;
         }
 
         private void guna2Button21_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage7);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage7))
+                metroTabControl1.TabPages.Add(metroTabPage7);
             metroTabControl1.SelectedTab = metroTabPage7;
         }
 
@@ -271,37 +289,43 @@ namespace JalmeVik
 
         private void guna2Button27_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage11);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage11))
+                metroTabControl1.TabPages.Add(metroTabPage11);
             metroTabControl1.SelectedTab = metroTabPage11;
         }
 
         private void guna2Button12_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage15);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage15))
+                metroTabControl1.TabPages.Add(metroTabPage15);
             metroTabControl1.SelectedTab = metroTabPage15;
         }
 
         private void guna2Button24_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage13);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage13))
+                metroTabControl1.TabPages.Add(metroTabPage13);
             metroTabControl1.SelectedTab = metroTabPage13;
         }
 
         private void guna2Button25_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage10);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage10))
+                metroTabControl1.TabPages.Add(metroTabPage10);
             metroTabControl1.SelectedTab = metroTabPage10;
         }
 
         private void guna2Button23_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage14);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage14))
+                metroTabControl1.TabPages.Add(metroTabPage14);
             metroTabControl1.SelectedTab = metroTabPage14;
         }
 
         private void guna2Button26_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage7);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage7))
+                metroTabControl1.TabPages.Add(metroTabPage7);
             metroTabControl1.SelectedTab = metroTabPage7;
         }
 
@@ -311,7 +335,8 @@ namespace JalmeVik
         /// </summary>
         private void guna2TileButton117_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             // This uses the usp=sharing link form, while other tiles use usp=share_link. Both are
             // plain query values passed through to the sheet URL.
@@ -320,119 +345,136 @@ namespace JalmeVik
 
         private void guna2TileButton116_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_18/edit?usp=share_link");
         }
 
         private void guna2TileButton115_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_19/edit?usp=share_link");
         }
 
         private void guna2TileButton114_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_20/edit?usp=share_link");
         }
 
         private void guna2TileButton113_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_21/edit?usp=share_link");
         }
 
         private void guna2TileButton112_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_17/edit?usp=sharing");
         }
 
         private void guna2TileButton111_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_22/edit?usp=share_link");
         }
 
         private void guna2TileButton110_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_17/edit?usp=sharing");
         }
 
         private void guna2TileButton109_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_17/edit?usp=sharing");
         }
 
         private void guna2TileButton108_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_23/edit?usp=share_link");
         }
 
         private void guna2TileButton107_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_17/edit?usp=sharing");
         }
 
         private void guna2TileButton106_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_17/edit?usp=sharing");
         }
 
         private void guna2TileButton105_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_24/edit?usp=share_link");
         }
 
         private void guna2TileButton104_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_17/edit?usp=sharing");
         }
 
         private void guna2TileButton103_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_17/edit?usp=sharing");
         }
 
         private void guna2TileButton102_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_25/edit?usp=share_link");
         }
 
         private void guna2TileButton101_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_17/edit?usp=sharing");
         }
 
         private void guna2TileButton100_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_17/edit?usp=sharing");
         }
@@ -452,7 +494,7 @@ namespace JalmeVik
                 {
                     metroTabControl1.SelectedTab = metroTabPage2;
                 }
-                else if (metroTabControl1.TabPages.Count < 3)
+                else if (metroTabControl1.TabPages.Count < 3 && !metroTabControl1.TabPages.Contains(metroTabPage2))
                 {
                     metroTabControl1.TabPages.Add(metroTabPage2);
                     metroTabControl1.SelectedTab = metroTabPage2;
@@ -478,7 +520,7 @@ namespace JalmeVik
                 {
                     metroTabControl1.SelectedTab = metroTabPage4;
                 }
-                else if (metroTabControl1.TabPages.Count < 3)
+                else if (metroTabControl1.TabPages.Count < 3 && !metroTabControl1.TabPages.Contains(metroTabPage4))
                 {
                     // The page is added only while fewer than 3 pages are open. This counts every
                     // page, including other portfolios' pages.
@@ -516,36 +558,41 @@ namespace JalmeVik
         }
 
         /// <summary>
-        /// This button set shows fixed pages, as the earlier sets do. Repeated clicks call Add
-        /// again for a page that may already be shown.
+        /// This button set shows fixed pages, as the earlier sets do. A repeated click adds no
+        /// second copy of a page that is already shown.
         /// </summary>
         private void guna2Button36_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage11);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage11))
+                metroTabControl1.TabPages.Add(metroTabPage11);
             metroTabControl1.SelectedTab = metroTabPage11;
         }
 
         private void guna2Button31_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage15);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage15))
+                metroTabControl1.TabPages.Add(metroTabPage15);
             metroTabControl1.SelectedTab = metroTabPage15;
         }
 
         private void guna2Button33_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage13);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage13))
+                metroTabControl1.TabPages.Add(metroTabPage13);
             metroTabControl1.SelectedTab = metroTabPage13;
         }
 
         private void guna2Button34_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage10);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage10))
+                metroTabControl1.TabPages.Add(metroTabPage10);
             metroTabControl1.SelectedTab = metroTabPage10;
         }
 
         private void guna2Button32_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage14);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage14))
+                metroTabControl1.TabPages.Add(metroTabPage14);
             metroTabControl1.SelectedTab = metroTabPage14;
         }
 
@@ -556,7 +603,8 @@ namespace JalmeVik
 
         private void guna2Button35_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage7);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage7))
+                metroTabControl1.TabPages.Add(metroTabPage7);
             metroTabControl1.SelectedTab = metroTabPage7;
         }
 
@@ -566,7 +614,8 @@ namespace JalmeVik
         /// </summary>
         private void guna2TileButton120_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             // The Uri constructor throws UriFormatException on a malformed address. Each literal
             // must therefore stay a complete absolute URL.
@@ -575,49 +624,56 @@ namespace JalmeVik
 
         private void guna2TileButton141_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_28/edit?usp=sharing");
         }
 
         private void guna2TileButton138_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_29/edit?usp=sharing");
         }
 
         private void guna2TileButton119_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_30/edit?usp=sharing");
         }
 
         private void guna2TileButton140_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_31/edit?usp=sharing");
         }
 
         private void guna2TileButton137_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_32/edit?usp=sharing");
         }
 
         private void guna2TileButton118_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_33/edit?usp=sharing");
         }
 
         private void guna2TileButton139_Click(object sender, EventArgs e)
         {
-            metroTabControl1.TabPages.Add(metroTabPage5);
+            if (!metroTabControl1.TabPages.Contains(metroTabPage5))
+                metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_34/edit?usp=sharing");
         }

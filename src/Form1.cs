@@ -421,7 +421,7 @@ namespace JalmeVik
                 {
                     this.metroTabControl1.SelectedTab = metroTabPage2;
                 }
-                else if(metroTabControl1.TabPages.Count < 3)
+                else if(metroTabControl1.TabPages.Count < 3 && !metroTabControl1.TabPages.Contains(metroTabPage2))
                 {
                     this.metroTabControl1.TabPages.Add(this.metroTabPage2);
                     this.metroTabControl1.SelectedTab = metroTabPage2;
@@ -438,7 +438,7 @@ namespace JalmeVik
                 {
                     this.metroTabControl1.SelectedTab = metroTabPage3;
                 }
-                else if (metroTabControl1.TabPages.Count < 3)
+                else if (metroTabControl1.TabPages.Count < 3 && !metroTabControl1.TabPages.Contains(metroTabPage3))
                 {
                     this.metroTabControl1.TabPages.Add(this.metroTabPage3);
                     this.metroTabControl1.SelectedTab = metroTabPage3;
@@ -454,42 +454,48 @@ namespace JalmeVik
 
         private void guna2TileButton342_Click(object sender, EventArgs e)
         {
-            this.metroTabControl1.TabPages.Add(this.metroTabPage5);
+            if (!this.metroTabControl1.TabPages.Contains(this.metroTabPage5))
+                this.metroTabControl1.TabPages.Add(this.metroTabPage5);
             this.metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SPREADSHEET_ID_1/edit?usp=sharing");
         }
 
         private void guna2TileButton341_Click(object sender, EventArgs e)
         {
-            this.metroTabControl1.TabPages.Add(this.metroTabPage5);
+            if (!this.metroTabControl1.TabPages.Contains(this.metroTabPage5))
+                this.metroTabControl1.TabPages.Add(this.metroTabPage5);
             this.metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SPREADSHEET_ID_2/edit?usp=sharing");
         }
 
         private void guna2TileButton340_Click(object sender, EventArgs e)
         {
-            this.metroTabControl1.TabPages.Add(this.metroTabPage5);
+            if (!this.metroTabControl1.TabPages.Contains(this.metroTabPage5))
+                this.metroTabControl1.TabPages.Add(this.metroTabPage5);
             this.metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SPREADSHEET_ID_3/edit?usp=sharing");
         }
 
         private void guna2TileButton339_Click(object sender, EventArgs e)
         {
-            this.metroTabControl1.TabPages.Add(this.metroTabPage5);
+            if (!this.metroTabControl1.TabPages.Contains(this.metroTabPage5))
+                this.metroTabControl1.TabPages.Add(this.metroTabPage5);
             this.metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SPREADSHEET_ID_4/edit?usp=sharing");
         }
 
         private void guna2TileButton338_Click(object sender, EventArgs e)
         {
-            this.metroTabControl1.TabPages.Add(this.metroTabPage5);
+            if (!this.metroTabControl1.TabPages.Contains(this.metroTabPage5))
+                this.metroTabControl1.TabPages.Add(this.metroTabPage5);
             this.metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SPREADSHEET_ID_5/edit?usp=sharing");
         }
 
         private void guna2TileButton337_Click(object sender, EventArgs e)
         {
-            this.metroTabControl1.TabPages.Add(this.metroTabPage5);
+            if (!this.metroTabControl1.TabPages.Contains(this.metroTabPage5))
+                this.metroTabControl1.TabPages.Add(this.metroTabPage5);
             this.metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SPREADSHEET_ID_6/edit?usp=sharing");
         }
