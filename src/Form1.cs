@@ -350,12 +350,16 @@ namespace JalmeVik
                 StartInfo = { FileName = fileName, Arguments = arguments }
             };
             p.Start();
+            p.Dispose();
             metroTabControl1.Hide();
             metroTabControl1.TabPages.Clear();
-            StreamReader sr = new StreamReader("passwords.txt");
-            textBox6.Text = sr.ReadLine();
-            textBox5.Text = sr.ReadLine();
-            sr.Close();
+            if (File.Exists("passwords.txt"))
+            {
+                StreamReader sr = new StreamReader("passwords.txt");
+                textBox6.Text = sr.ReadLine();
+                textBox5.Text = sr.ReadLine();
+                sr.Close();
+            }
             guna2Button6.Visible = false;
         }
 
@@ -408,8 +412,11 @@ namespace JalmeVik
         {
             using (StreamWriter sw = new StreamWriter("passwords.txt", false))
             {
-                sw.WriteLine(textBox6.Text);
-                sw.WriteLine(textBox5.Text);
+                if (checkBox1.Checked)
+                {
+                    sw.WriteLine(textBox6.Text);
+                    sw.WriteLine(textBox5.Text);
+                }
             }
         }
 

@@ -21,6 +21,11 @@ namespace JalmeVik.Tests
                 Assert.False(cabinet.Get<Control>("guna2Button6").Visible);
                 Assert.False(cabinet.Get<MetroTabControl>("metroTabControl1").Visible);
             }
+            File.Delete("passwords.txt");
+            using (var first = new Form1())
+            {
+                Assert.Empty(first.Controls.Find("textBox6", true)[0].Text);
+            }
         }
 
         [Theory]
@@ -73,6 +78,12 @@ namespace JalmeVik.Tests
                 Assert.Equal("user_two", next.Controls.Find("textBox6", true)[0].Text);
                 Assert.Equal("PASSWORD_PLACEHOLDER_2", next.Controls.Find("textBox5", true)[0].Text);
             }
+            using (var cabinet = new Cabinet("user_two\nPASSWORD_PLACEHOLDER_2\n"))
+            {
+                cabinet.Get<CheckBox>("checkBox1").Checked = true;
+                cabinet.Get<CheckBox>("checkBox1").Checked = false;
+            }
+            Assert.Empty(File.ReadAllLines("passwords.txt"));
         }
 
         [Fact]
