@@ -1,13 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
-using Guna.UI2.WinForms;
-using MetroFramework.Controls;
-using Microsoft.Web.WebView2.WinForms;
-using static System.Net.Mime.MediaTypeNames;
-using static System.Net.WebRequestMethods;
-using System.Xml.Linq;
-using System.Security.Policy;
 
 namespace JalmeVik
 {

@@ -1,6 +1,5 @@
 using MetroFramework.Controls;
 using System;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace JalmeVik

@@ -1,16 +1,4 @@
-using System;
-using System.Data;
-using System.Drawing;
-using System.Drawing.Text;
-using System.IO.Compression;
 using System.Windows.Forms;
-using System.Drawing.Drawing2D;
-using System.Security.Cryptography.X509Certificates;
-using System.Runtime.CompilerServices;
-using Application = System.Windows.Forms.Application;
-using DataTable = System.Data.DataTable;
-using System.Security.Cryptography;
-using MetroFramework.Controls;
 
 namespace JalmeVik
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.Web.WebView2.WinForms;
-using Guna.UI2.WinForms;
-using MetroFramework.Controls;
 
 namespace JalmeVik
 {

@@ -1,15 +1,5 @@
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Windows.Forms;
-using System.Web;
-using Guna.UI2.WinForms;
-using System.Net.Http;
-using System.Data.SqlClient;
-using System.Drawing.Drawing2D;
-using static JalmeVik.Form1;
-using System.Security.Cryptography;
-using Microsoft.Web.WebView2.WinForms;
-using Microsoft.Win32;
 
 namespace JalmeVik
 {
