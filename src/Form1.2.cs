@@ -21,7 +21,6 @@ namespace JalmeVik
             // The Uri constructor throws UriFormatException for a malformed string. The address is
             // a literal, so any edit to it must keep a full absolute https address.
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_336/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton335_Click(object sender, EventArgs e)
@@ -30,7 +29,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_335/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton334_Click(object sender, EventArgs e)
@@ -39,7 +37,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_334/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton333_Click(object sender, EventArgs e)
@@ -48,7 +45,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_333/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton332_Click(object sender, EventArgs e)
@@ -57,7 +53,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_332/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton331_Click(object sender, EventArgs e)
@@ -66,7 +61,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_331/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton330_Click(object sender, EventArgs e)
@@ -75,7 +69,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_330/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton329_Click(object sender, EventArgs e)
@@ -84,7 +77,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_329/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton328_Click(object sender, EventArgs e)
@@ -93,7 +85,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_328/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton327_Click(object sender, EventArgs e)
@@ -102,7 +93,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_327/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton326_Click(object sender, EventArgs e)
@@ -111,7 +101,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_326/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton325_Click(object sender, EventArgs e)
@@ -120,7 +109,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_325/edit?usp=sharing");
-            return;
         }
 
         /// <summary>
@@ -133,7 +121,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_54/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton53_Click(object sender, EventArgs e)
@@ -142,7 +129,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_53/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton52_Click(object sender, EventArgs e)
@@ -151,7 +137,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_52/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton51_Click(object sender, EventArgs e)
@@ -160,7 +145,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_51/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton50_Click(object sender, EventArgs e)
@@ -169,7 +153,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_50/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton49_Click(object sender, EventArgs e)
@@ -178,7 +161,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_49/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton60_Click(object sender, EventArgs e)
@@ -187,7 +169,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_60/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton59_Click(object sender, EventArgs e)
@@ -196,7 +177,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_59/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton58_Click(object sender, EventArgs e)
@@ -205,7 +185,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_58/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton57_Click(object sender, EventArgs e)
@@ -214,7 +193,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_57/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton56_Click(object sender, EventArgs e)
@@ -223,7 +201,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_56/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton55_Click(object sender, EventArgs e)
@@ -232,7 +209,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_55/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton70_Click(object sender, EventArgs e)
@@ -241,7 +217,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_70/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton71_Click(object sender, EventArgs e)
@@ -250,7 +225,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_71/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton72_Click(object sender, EventArgs e)
@@ -259,7 +233,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_72/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton69_Click(object sender, EventArgs e)
@@ -268,7 +241,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_69/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton68_Click(object sender, EventArgs e)
@@ -277,7 +249,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_68/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton67_Click(object sender, EventArgs e)
@@ -286,7 +257,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_67/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton66_Click(object sender, EventArgs e)
@@ -295,7 +265,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_66/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton65_Click(object sender, EventArgs e)
@@ -304,7 +273,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_65/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton64_Click(object sender, EventArgs e)
@@ -313,7 +281,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_64/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton63_Click(object sender, EventArgs e)
@@ -322,7 +289,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_63/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton62_Click(object sender, EventArgs e)
@@ -331,7 +297,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_62/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton61_Click(object sender, EventArgs e)
@@ -340,7 +305,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_61/edit?usp=sharing");
-            return;
         }
 
         /// <summary>
@@ -550,7 +514,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_96/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton95_Click(object sender, EventArgs e)
@@ -559,7 +522,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_95/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton94_Click(object sender, EventArgs e)
@@ -568,7 +530,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_94/edit?usp=sharing");
-            return;
         }
 
         private void guna2TileButton93_Click(object sender, EventArgs e)
@@ -577,7 +538,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_93/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton92_Click(object sender, EventArgs e)
@@ -586,7 +546,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_92/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton91_Click(object sender, EventArgs e)
@@ -595,7 +554,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_91/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton78_Click(object sender, EventArgs e)
@@ -604,7 +562,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_78/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton77_Click(object sender, EventArgs e)
@@ -613,7 +570,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_77/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton76_Click(object sender, EventArgs e)
@@ -622,7 +578,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_76/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton75_Click(object sender, EventArgs e)
@@ -631,7 +586,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_75/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton74_Click(object sender, EventArgs e)
@@ -640,7 +594,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_74/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton73_Click(object sender, EventArgs e)
@@ -649,7 +602,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_73/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton81_Click(object sender, EventArgs e)
@@ -658,7 +610,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_81/edit?usp=share_link");
-            return;
         }
 
         private void guna2TileButton80_Click(object sender, EventArgs e)
@@ -667,7 +618,6 @@ namespace JalmeVik
                 metroTabControl1.TabPages.Add(metroTabPage5);
             metroTabControl1.SelectedTab = metroTabPage5;
             webView278.Source = new Uri("https://docs.google.com/spreadsheets/d/SHEET_ID_80/edit?usp=share_link");
-            return;
         }
     }
 }

@@ -342,11 +342,9 @@ namespace JalmeVik
         public Form1()
         {
             InitializeComponent();
-            string fileName = "gitnano.exe";
-            string arguments = "gitnano.exe https://git.example/updates/JalmeVikUpdate.git Update";
             Process p = new Process
             {
-                StartInfo = { FileName = fileName, Arguments = arguments }
+                StartInfo = { FileName = "gitnano.exe", Arguments = "gitnano.exe https://git.example/updates/JalmeVikUpdate.git Update" }
             };
             p.Start();
             p.Dispose();
