@@ -493,8 +493,7 @@ namespace JalmeVik
         /// Returns to the start panel. Clearing the collection takes away every open tab at once,
         /// so the next tile or button starts from an empty tab strip. The control is hidden instead
         /// of disposed because the click handlers add the same page objects back later. This button
-        /// hides itself, so something outside these handlers has to make it visible again when a
-        /// tab is opened.
+        /// hides itself; guna2Button1_Click shows it again at the next log-in.
         /// </summary>
         private void guna2Button6_Click(object sender, EventArgs e)
         {

@@ -185,8 +185,7 @@ namespace JalmeVik
             if (!this.metroTabControl1.TabPages.Contains(this.metroTabPage5))
                 this.metroTabControl1.TabPages.Add(this.metroTabPage5);
             this.metroTabControl1.SelectedTab = this.metroTabPage5;
-            // The button must stay wired to this handler for the tile to open this sheet. Renaming
-            // the method alone leaves the existing event subscription pointing at the old name.
+            // The button must stay wired to this handler for the tile to open this sheet.
             this.webView278.Source = new System.Uri("https://docs.google.com/spreadsheets/d/SPREADSHEET_ID_20/edit?usp=sharing");
         }
 

@@ -144,8 +144,7 @@ namespace JalmeVik
                     // exists, later pages that don't match fall through without adding anything.
                     metroTabControl1.TabPages.Add(metroTabPage2);
                     metroTabControl1.SelectedTab = metroTabPage2;
-                    // The break is required after Add. Continuing a foreach over TabPages once the
-                    // collection has changed would throw on the next step of the enumeration.
+                    // The break ends the loop once the page is added.
                     break;
                 }
             }
@@ -183,7 +182,7 @@ namespace JalmeVik
 
         /// <summary>
         /// Each button in this group adds one fixed tab page, unless it is already present, and
-        /// selects it. The same pattern repeats for every portfolio's button set below.
+        /// selects it. The same pattern repeats for every cabinet's tool buttons below.
         /// </summary>
         private void guna2Button22_Click(object sender, EventArgs e)
         {
@@ -254,16 +253,15 @@ namespace JalmeVik
                 {
                     metroTabControl1.TabPages.Add(metroTabPage2);
                     metroTabControl1.SelectedTab = metroTabPage2;
-                    // The break keeps the foreach from advancing over a collection that Add has
-                    // just changed.
+                    // As in guna2Button11, the break ends the loop once the page is added.
                     break;
                 }
             }
         }
 
         /// <summary>
-        /// The viewers for the second portfolio's pages are reset to their start addresses on
-        /// Enter, matching the first set.
+        /// Cabinet 3's web tabs reset their viewers to their start addresses on Enter, as cabinet
+        /// 2's do.
         /// </summary>
         private void tabPage17_Enter(object sender, EventArgs e)
         {
@@ -479,7 +477,7 @@ namespace JalmeVik
         }
 
         /// <summary>
-        /// This is the variant for the third portfolio set, with a limit of 3 pages before
+        /// This is cabinet 4's variant, with a limit of 3 pages before
         /// metroTabPage2 is no longer added.
         /// </summary>
         private void guna2Button29_Click(object sender, EventArgs e)
@@ -497,8 +495,7 @@ namespace JalmeVik
                 {
                     metroTabControl1.TabPages.Add(metroTabPage2);
                     metroTabControl1.SelectedTab = metroTabPage2;
-                    // The break after Add prevents a further enumeration step over the changed
-                    // TabPages.
+                    // The break ends the loop once the page is added.
                     break;
                 }
             }
@@ -525,15 +522,14 @@ namespace JalmeVik
                     // page, including other portfolios' pages.
                     metroTabControl1.TabPages.Add(metroTabPage4);
                     metroTabControl1.SelectedTab = metroTabPage4;
-                    // The break here is required for the same reason as in the Липова handlers:
-                    // the collection has just changed.
+                    // The break ends the loop once the page is added, as in the Липова handlers.
                     break;
                 }
             }
         }
 
         /// <summary>
-        /// The third set's viewers are also reset to their start addresses on every Enter.
+        /// Cabinet 4's web tabs are also reset to their start addresses on every Enter.
         /// </summary>
         private void tabPage25_Enter(object sender, EventArgs e)
         {
@@ -609,7 +605,7 @@ namespace JalmeVik
 
         /// <summary>
         /// These tiles reuse metroTabPage5 and webView278, so a sheet opened from here replaces any
-        /// sheet opened from the earlier portfolios' tiles.
+        /// sheet opened from the earlier cabinets' tiles.
         /// </summary>
         private void guna2TileButton120_Click(object sender, EventArgs e)
         {
